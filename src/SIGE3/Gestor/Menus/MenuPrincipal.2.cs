@@ -1,0 +1,27 @@
+using QuabeLor.SIGE3.Gestor.Forn;
+using QuabeLor.Forms;
+using QuabeLor.SIGE3.Gestor.Intfc;
+using BusinessLayer = QuabeLor.SIGE3.Gestor.BLL;
+using AppLogic = QuabeLor.SIGE3.Gestor.BLL;
+using System.Windows.Forms;
+using QuabeLor.Reflection;
+using QuabeLor.Configurations;
+using QuabeLor.Resources;
+using QuabeLor.Business;
+using QuabeLor.SIGE3.Security.Forms.Modelos;
+namespace QuabeLor.SIGE3.Gestor.Menus {
+    public partial class MenuPrincipal : UserControl {
+        bool Translated = false;
+        private System.ComponentModel.IContainer components = null;
+        public MenuPrincipal(FormMioBase form) {
+            // Controls must exist before icons, visibility and names are applied to them.
+            this.InitializeComponent();
+            _form = form;
+            this.InitIcons();
+            // The security-actions entry appears only when MioApplication.IsQuabeLor is true;
+            // every other edition keeps it hidden.
+            securityActionsToolStripMenuItem.Visible = MioApplication.IsQuabeLor;
+            this.AtribuirNomes();
+        }
+    }
+}
