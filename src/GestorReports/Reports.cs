@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using QuabeLor.Data;
-using QuabeLor.Data.Sige3;
 using QuabeLor.Forms;
 using QuabeLor.Business.Config.RedeSIGE.Postos;
 using QuabeLor.Business.Documentos.ListagensZ;

@@ -5,19 +5,14 @@ using QuabeLor.Business.Profiles;
 using QuabeLor.Forms.NewForms;
 using QuabeLor.Forms.NewForms.CommonControls;
 using QuabeLor.Sige3.Business;
-using QuabeLor.Sige3.Properties;
 using QuabeLor.Forms;
 using QuabeLor.Types.Enums;
 using QuabeLor.Types.Enums2;
-using QuabeLor.Utilities;
 using QuabeLor.Business.Salas;
 using QuabeLor;
 using QuabeLor.Business.Actions;
 using QuabeLor.Business.ProfileActions;
-using QuabeLor.Business.Users;
-using QuabeLor.Business.PostosAtendimento;
 using QuabeLor.Business.Documentos.Tipos;
-using QuabeLor.Business.Documentos.Types;
 
 namespace Quabelor.SIGE3.Gestor.App
 {

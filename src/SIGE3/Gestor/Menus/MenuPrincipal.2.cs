@@ -1,14 +1,7 @@
-using QuabeLor.SIGE3.Gestor.Forn;
 using QuabeLor.Forms;
-using QuabeLor.SIGE3.Gestor.Intfc;
-using BusinessLayer = QuabeLor.SIGE3.Gestor.BLL;
-using AppLogic = QuabeLor.SIGE3.Gestor.BLL;
 using System.Windows.Forms;
-using QuabeLor.Reflection;
-using QuabeLor.Configurations;
 using QuabeLor.Resources;
 using QuabeLor.Business;
-using QuabeLor.SIGE3.Security.Forms.Modelos;
 namespace QuabeLor.SIGE3.Gestor.Menus {
     public partial class MenuPrincipal : UserControl {
         bool Translated = false;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using QuabeLor.Forms.NewForms.CommonControls;
 using QuabeLor.Forms;
-using QuabeLor.Forms.Controls;
 using QuabeLor.Strings;
 using QuabeLor.Autocarros;
 using QuabeLor.SIGE3.Gestor.App.Forms;
@@ -12,9 +11,11 @@ namespace QuabeLor.SIGE3.Gestor.Menus
 {
     public partial class MenuPrincipal : UserControl
     {
-        public delegate void _OnMenuTop10Refresh(ToolStripMenu.ToolStripMenuItemList menuItems);
-
-        private System.ComponentModel.IContainer components;
+        /// <summary>
+        /// Signature for handlers told when the Top 10 list is refreshed; they receive the whole
+        /// list of counted menu entries.
+        /// </summary>
+        public delegate void _OnMenuTop10Refresh(ToolStripMenuItemList top10List);
 
         /// <summary>
         /// Static event: the static delegate keeps subscribers reachable, so forms that subscribe
@@ -32,7 +33,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
         /// </summary>
         private static void RaiseMenuTop10Refresh()
         {
-            ToolStripMenu.ToolStripMenuItemList ls = new ToolStripMenu.ToolStripMenuItemList();
+            ToolStripMenuItemList ls = new ToolStripMenuItemList();
             if (_onMenuTop10Refresh != null)
             {
                 if (MenuItemsList.Count > 10)
@@ -51,7 +52,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
 
         // Menu Item with count.
         // Sorts by most click to less click.
-        public static ToolStripMenu.ToolStripMenuItemList MenuItemsList
+        public static ToolStripMenuItemList MenuItemsList
         {
             // Never returns null. The list is created on first read, including after the setter
             // has stored null.
@@ -59,10 +60,10 @@ namespace QuabeLor.SIGE3.Gestor.Menus
             set { _menuItemsList = value; }
         }
 
-        static ToolStripMenu.ToolStripMenuItemList GetMenuItemsList()
+        static ToolStripMenuItemList GetMenuItemsList()
         {
             if (_menuItemsList == null)
-                _menuItemsList = new ToolStripMenu.ToolStripMenuItemList();
+                _menuItemsList = new ToolStripMenuItemList();
             
             return _menuItemsList;
         }

@@ -1,83 +1,20 @@
 using System.Windows.Forms;
 
 using QuabeLor;
-using QuabeLor.Forms.ExtItensControl;
-using QuabeLor.Forms.ListCtrl;
-using QuabeLor.Forms.Stats;
-using QuabeLor.Forms.Strings;
-using QuabeLor.Forms.XmlContacts;
-using QuabeLor.Forms.XmlTags;
 using QuabeLor.Forms;
-using QuabeLor.SIGE.Ministerio;
-using QuabeLor.SIGE3.BusinessLayer;
-using QuabeLor.SIGE3.Documentos;
-using QuabeLor.SIGE3.Filtros;
-using QuabeLor.SIGE3.Licensing;
 using QuabeLor.SIGE3.Mensagens;
-using QuabeLor.SIGE3.Refeicoes;
-using QuabeLor.SIGE3.Reports.Column;
 using QuabeLor.SIGE3.Reports;
-using QuabeLor.SIGE3.Reports.RelatorioPadrao;
-using QuabeLor.SIGE3.Stock;
-using QuabeLor.SIGE3.Utilizadores;
 using QuabeLor.SIGE3;
-using QuabeLor.SIGE;
-using QuabeLor.Forms.Support;
-using QuabeLor.SIGE3.Gestor.Gabinetes;
-using QuabeLor.SIGE3.Gestor.Plugins.InformaticaPedagocica.Menus;
-using QuabeLor.SIGE3.Contabilidade;
 using QuabeLor.Forms.Menus;
 
 
-using QuabeLor.SIGE3.Contabilidade.PlanosContas;
-using QuabeLor.SIGE3.Contabilidade.ConfiguracoesIva;
-using QuabeLor.SIGE3.Contabilidade.ProcessoContabilistico;
-using QuabeLor.SIGE3.Contabilidade.PeriodosFecho;
 using QuabeLor.Forms.NewForms.CommonControls;
 
-using QuabeLor.Forms.Charts;
 
 
-using QuabeLor.SIGE3.Utilizadores.Seguranca;
-using QuabeLor.SIGE3.Utilizadores.GestaoDocumental;
-using QuabeLor.Forms.ImpressionEngine;
-using QuabeLor.SIGE3.Autocarros.Configuracao;
-using QuabeLor.Forms.Configurations;
-using QuabeLor.Forms.Licensing;
 using System.Drawing.Imaging;
-using QuabeLor.SIGE3.Stock.Encomendas;
-using QuabeLor.SIGE3.Biometria.Relogios.WEBBioDLL;
-using QuabeLor.SIGE3.Registo;
-using QuabeLor.SIGE3.Biometria;
-using QuabeLor.SIGE3.Biometria.Relogios;
-using QuabeLor.SIGE3.BusinessLayer.DataLayer;
-using QuabeLor.Forms.LogText;
-using QuabeLor.Forms.Dialogs.ExceptionHandling;
-using QuabeLor.SIGE3.BusinessLayer.BusinessRules;
-using QuabeLor.Forms.ImportacaoGenerica;
-using QuabeLor.SIGE3.ExportacaoGestorPortais;
-using QuabeLor.Partners.Prodesis;
-using QuabeLor.SIGE3.Lavandaria;
-using QuabeLor.Forms.SIGE3.Utilizadores;
-using QuabeLor.SIGE3.Utilizadores.Cartoes;
-using QuabeLor.SIGE3.Utilizadores.CartoesSIBS;
 using QuabeLor.Forms.NewForms;
-using QuabeLor.SIGE3.Utilizadores.Pagamentos;
 using System.IO.Compression;
-using QuabeLor.Forms.NewForms.Gestao.Base;
-using QuabeLor.Forms.NewForms.Gestao.Agendas;
-using QuabeLor.Forms.Dialogs.Pesquisa;
-using QuabeLor.Forms.ImportacaoGenerica.Dtb1;
-using QuabeLor.SIGE3.ExportacaoFicheiroTexto;
-using QuabeLor.Forms.SIGE3.Document.Contasintegration;
-using QuabeLor.Forms.Pesquisa;
-using QuabeLor.SIGE3.BusinessLayer.Documentos;
-using QuabeLor.SIGE3.BusinessLayer.Utilizadores;
-using QuabeLor.SIGE3.Stock.QuiosqueTouch;
-using QuabeLor.SIGE3.BusinessLayer.Documents;
-using QuabeLor.SIGE3.Gestor.Menus.Eliminar_7ProdutosCSV;
-using QuabeLor.Forms.PreviewControls;
-using QuabeLor.SIGE3.ExportacaoSaftAO;
 
 namespace QuabeLor.SIGE3.Gestor.Menus
 {
@@ -124,24 +61,6 @@ namespace QuabeLor.SIGE3.Gestor.Menus
 
         #region Delegates
 
-        /// <summary>
-        /// Typed wrapper over CustomDelegate so callers pass a ToolStripMenuItemList instead of
-        /// building the argument array themselves.
-        /// </summary>
-        public class _OnMenuTop10Refresh : CustomDelegate
-        {
-            /// <summary>
-            /// Hides any differently shaped BeginInvoke on the base class for callers holding this
-            /// type; callers holding it as CustomDelegate still reach the base overload.
-            /// </summary>
-            public void BeginInvoke(ToolStripMenuItemList _menuItemList)
-            {
-                // The list travels as the only element of an object array, so subscribed handlers
-                // must take exactly one parameter compatible with ToolStripMenuItemList, or the
-                // base invocation receives a mismatched argument count.
-                base.BeginInvoke(new object[] { _menuItemList });
-            }
-        }
 
         /// <summary>
         /// Menu entries are kept as fields so any member of this partial class can reach them by

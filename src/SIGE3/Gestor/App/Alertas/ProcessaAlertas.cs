@@ -7,14 +7,12 @@ using System.IO;
 
 using QuabeLor.Forms;
 using QuabeLor.Forms.NewForms;
-using QuabeLor.Business.Escalas;
 using QuabeLor.Business.Utilizadores;
 using QuabeLor.SIGE3.Gestor.Produtos;
 using QuabeLor.SIGE3.Gestor.Requisicoes;
 using QuabeLor.SIGE3.Gestor.Utilizadores;
 using QuabeLor.Sige3.Business;
 using QuabeLor.Business.Config.Aplicacoes.Operadores;
-using QuabeLor.Data.Sige3;
 
 namespace Quabelor.SIGE3.Gestor.App.Alertas {
     public class ProcessaAlertas {

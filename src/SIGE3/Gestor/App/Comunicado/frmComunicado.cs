@@ -9,7 +9,6 @@ namespace Quabelor.SIGE3.Gestor.App.Comunicado {
 	using QuabeLor.Sige3.Business;
 	using QuabeLor.Strings;
 	using QuabeLor.Business.Mensagens2;
-	using QuabeLor.Data.Sige3;
 	using QuabeLor.Forms.Common;
 	using QuabeLor.Forms.Containers;
 
@@ -109,7 +108,7 @@ namespace Quabelor.SIGE3.Gestor.App.Comunicado {
 
 		private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(frmComunicado));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmComunicado));
             this.btnCancelar = new QuabeLor.Forms.Common.MioBotao();
             this.btnAccess = new QuabeLor.Forms.Common.MioBotao();
             this.lbEnviadoEm = new QuabeLor.Forms.Common.MioLabel();

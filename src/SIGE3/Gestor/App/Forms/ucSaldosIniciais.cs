@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using QuabeLor.Business.Planos;
 using QuabeLor.Forms;
 using QuabeLor.Forms.Common;
-using QuabeLor.MioControls;
 using QuabeLor.Sige3.Business;
-using QuabeLor.Sige3.Gestor.App;
 using QuabeLor.Strings;
 
 namespace QuabeLor.SIGE3.Gestor.App.Forms

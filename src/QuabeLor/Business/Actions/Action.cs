@@ -1,0 +1,118 @@
+using QuabeLor.Data;
+using QuabeLor.Sige3.Business;
+
+namespace QuabeLor.Business.Actions
+{
+    /// <summary>
+    /// An action of the system (a command key); one that is not Disponivel is disabled for all.
+    /// </summary>
+    public class Action : DataObject
+    {
+        public Action(Database db) : base(db) { }
+
+        public override string Tabela { get { return "action"; } }
+
+        public string Name { get; set; }
+
+        public bool Disponivel { get; set; }
+
+        public static Action GetByName(string name)
+        {
+            var l = Sige3AppBase.Database.Select<Action>("SELECT * FROM action WHERE name = @p0 ORDER BY id", name);
+            return l.Count == 0 ? null : l[0];
+        }
+    }
+
+    public class ActionList : DataList<Action>
+    {
+        public ActionList(Database db) : base(db) { }
+
+        public static ActionList GetIndisponiveis()
+        {
+            var l = new ActionList(Sige3AppBase.Database);
+            l.Fill("SELECT * FROM action WHERE NOT disponivel ORDER BY id");
+            return l;
+        }
+    }
+}
+
+namespace QuabeLor.Business.Profiles
+{
+    public class Profile : DataObject
+    {
+        public Profile(Database db) : base(db) { }
+
+        public override string Tabela { get { return "profile"; } }
+
+        public string Name { get; set; }
+    }
+
+    public class ProfileList : DataList<Profile>
+    {
+        public ProfileList(Database db) : base(db) { }
+
+        public static Profile GetByName(string name)
+        {
+            var l = new ProfileList(Sige3AppBase.Database);
+            l.Fill("SELECT * FROM profile WHERE name = @p0 ORDER BY id", name);
+            return l.Count == 0 ? null : l[0];
+        }
+    }
+}
+
+namespace QuabeLor.Business.ProfileActions
+{
+    /// <summary>
+    /// A right of a profile: the action it may run (CanRun not 0).
+    /// </summary>
+    public class ProfileAction : DataObject
+    {
+        public ProfileAction(Database db) : base(db) { }
+
+        /// <summary>
+        /// A right for that action; with carregar, the profile-less fields are read from the first
+        /// existing row of that action.
+        /// </summary>
+        public ProfileAction(Database db, string actionName, bool carregar) : base(db)
+        {
+            ActionName = actionName;
+            if (!carregar) return;
+            var l = db.Select<ProfileAction>("SELECT * FROM profileaction WHERE actionname = @p0 ORDER BY id LIMIT 1", actionName);
+            if (l.Count > 0) { CanRun = l[0].CanRun; PC = l[0].PC; }
+        }
+
+        public override string Tabela { get { return "profileaction"; } }
+
+        public string ActionName { get; set; }
+
+        public long refProfile { get; set; }
+
+        public int CanRun { get; set; }
+
+        public int PC { get; set; }
+
+        public int deleted { get; set; }
+    }
+
+    public class ProfileActionList : DataList<ProfileAction>
+    {
+        public ProfileActionList(Database db) : base(db) { }
+
+        /// <summary>
+        /// The profile's row for that action, or null.
+        /// </summary>
+        public static ProfileAction GetByActionName(string actionName, long refProfile)
+        {
+            var l = new ProfileActionList(Sige3AppBase.Database);
+            l.Fill("SELECT * FROM profileaction WHERE actionname = @p0 AND refprofile = @p1 AND deleted = 0 ORDER BY id", actionName, refProfile);
+            return l.Count == 0 ? null : l[0];
+        }
+
+        public static ProfileActionList GetByProfile(long refProfile)
+        {
+            var l = new ProfileActionList(Sige3AppBase.Database);
+            l.Fill("SELECT * FROM profileaction WHERE refprofile = @p0 AND deleted = 0 ORDER BY id", refProfile);
+            return l;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using QuabeLor.Data;
+using QuabeLor.Sige3.Business;
+
+namespace QuabeLor.BusinessLayer.Config
+{
+    /// <summary>
+    /// A system parameter: the value stored under a key.
+    /// </summary>
+    public class ConfigParam : DataObject
+    {
+        public ConfigParam(Database db) : base(db) { }
+
+        public override string Tabela { get { return "configparam"; } }
+
+        public string Chave { get; set; }
+
+        public string Valor { get; set; }
+    }
+
+    public class ConfigParamList : DataList<ConfigParam>
+    {
+        public ConfigParamList(Database db) : base(db) { }
+
+        /// <summary>
+        /// The row of that key, or null when there is none.
+        /// </summary>
+        public static ConfigParam GetByChave(string chave)
+        {
+            var l = new ConfigParamList(Sige3AppBase.Database);
+            l.Fill("SELECT * FROM configparam WHERE chave = @p0 ORDER BY id", chave);
+            return l.Count == 0 ? null : l[0];
+        }
+
+        public static ConfigParamList GetAll()
+        {
+            var l = new ConfigParamList(Sige3AppBase.Database);
+            l.SelectAll();
+            return l;
+        }
+    }
+}
