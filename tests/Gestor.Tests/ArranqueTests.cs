@@ -1,0 +1,55 @@
+using QuabeLor.Applications;
+using QuabeLor.Forms.SIGE3;
+using QuabeLor.Sige3.Business;
+using QuabeLor.Types.Enums2;
+using Xunit;
+
+namespace Gestor.Tests
+{
+    public class ArranqueTests : Base
+    {
+        [Fact]
+        public void Login_aceita_a_palavra_passe_certa_e_recusa_as_outras()
+        {
+            Assert.Equal("admin", frmLogin.Valida(AplicacaoTipos.Gestor, "admin", "admin").Login);
+            Assert.Null(frmLogin.Valida(AplicacaoTipos.Gestor, "admin", "errada"));
+            Assert.Null(frmLogin.Valida(AplicacaoTipos.Gestor, "ninguem", "admin"));
+            // the administration login takes administrators only
+            Assert.NotNull(frmLogin.Valida(AplicacaoTipos.Gestor, "secretaria", "secretaria"));
+            Assert.Null(frmLogin.Valida(AplicacaoTipos.Administracao, "secretaria", "secretaria"));
+        }
+
+        [Fact]
+        public void Serie_com_erro_para_o_arranque()
+        {
+            var p = (Program)MioApplicationBase.Instance;
+            Db.Execute("UPDATE tipodocumentoserie SET comerro = true WHERE codigo = 'FR'");
+            try
+            {
+                Call(p, "StartAfter");
+                Assert.True(MioApplicationBase.Closing);
+                Assert.Equal(QuabeLor.Strings.MioResources.ErroSistemaSerieDocumentoInconsistente, Assert.Single(Mensagens));
+                Assert.Null(p.GetFormMain());
+            }
+            finally
+            {
+                Db.Execute("UPDATE tipodocumentoserie SET comerro = false");
+                typeof(MioApplicationBase).GetProperty("Closing").SetValue(null, false);
+                MioApplicationBase.ForceClosing = false;
+            }
+        }
+
+        [Fact]
+        public void Seguranca_por_perfil_e_accoes_indisponiveis()
+        {
+            Assert.True(Sige3AppBase.Instance.CheckSecurity("Bancos").Ok);
+            // an action not available is disabled whoever asks
+            Assert.True(Sige3AppBase.Instance.CheckSecurity("SIGAImportSaldos").IsDisabled);
+            Assert.False(Sige3AppBase.Instance.CheckSecurity("SIGAImportSaldos").Ok);
+            Login("secretaria");
+            Assert.True(Sige3AppBase.Instance.CheckSecurity("Feriado").Ok);
+            Assert.False(Sige3AppBase.Instance.CheckSecurity("Bancos").Ok);
+            Assert.False(Sige3AppBase.Instance.CheckSecurity("Bancos").IsDisabled);
+        }
+    }
+}
