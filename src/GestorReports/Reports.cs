@@ -49,9 +49,8 @@ namespace QuabeLor.GestorReports
                 if (postos.Count == 0)
                     return null;
 
-                // Returns the last sales point in the loaded list, whichever row was chosen in the
-                // dialog.
-                Posto posto = postos[postos.Count - 1];
+                // Returns the sales point chosen in the dialog, null when no row was chosen.
+                Posto posto = lvPostos.Escolhido == null ? null : postos.Find(p => p.ID == lvPostos.Escolhido.ID);
                 return posto;
             }
             return null;

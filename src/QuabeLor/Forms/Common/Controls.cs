@@ -112,6 +112,7 @@ namespace QuabeLor.Forms.Menus
             {
                 int i = e.Text == null ? -1 : e.Text.IndexOf('@');
                 if (i >= 0) e.Text = e.Text.Substring(0, i);
+                e.TextFormat = (e.TextFormat & ~TextFormatFlags.HorizontalCenter) | TextFormatFlags.Left;
                 base.OnRenderItemText(e);
             }
         }

@@ -66,7 +66,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
             tiposDeFalta78ToolStripMenuItem.Text = MioResources.TiposFalta + "@TiposFalta";
             // The caption is the same Periodos used in other menus. The tag alone tells these
             // entries apart, so tags must be unique while captions can repeat.
-            periodos79ToolStripMenuItem.Text = MioResources.Periodos + "@PeríodosAvaliacao";
+            periodos79ToolStripMenuItem.Text = MioResources.Periodos + "@PeriodosAvaliacao";
             perfisDeAvaliação80ToolStripMenuItem.Text = MioResources.PerfisAvaliacao + "@PerfisAvaliacao";
             anosLectivosToolStripMenuItem.Text = MioResources.AnosLectivos + "@AnosLectivos";
             ano78ToolStripMenuItem.Text = MioResources.AnoEscolar + "@AnoEscolar";

@@ -124,7 +124,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                 // Inserting at the current count appends, so an item not yet ranked always starts
                 // at the end. PerformClick is stored so the shortcut list can replay the original
                 // click.
-                MenuItemsList.Insert(listCount, new ToolStripMenuItemCount(miSender, new ToolStripMenuItemCount.DMenuItemClick(miSender.PerformClick)));
+                MenuItemsList.Insert(listCount, new ToolStripMenuItemCount(miSender, new ToolStripMenuItemCount.DMenuItemClick(miSender.PerformClick)) { ToolTipText = GetShortcutToolTip(miSender) });
                 // Se a lista tiver mais de 10 já esta ordenanda e não vai alterar.
                 if (MenuItemsList.Count <= 10)
                     RaiseMenuTop10Refresh();
@@ -268,7 +268,10 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                 if (menuItems[i].GetType() == typeof(ToolStripMenuItem))
                 {
                     if ((x = menuItems[i].Text.IndexOf("@")) > -1)
+                    {
                         menuItems[i].Tag = menuItems[i].Text.Substring(x + 1);
+                        menuItems[i].Click += MenuPrincipalDropDownItems_Click;
+                    }
                     if (((ToolStripMenuItem)menuItems[i]).DropDownItems.Count > 0)
                         SaveMenuItemSTag(((ToolStripMenuItem)menuItems[i]).DropDownItems);
                 }

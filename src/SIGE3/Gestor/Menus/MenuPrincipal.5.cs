@@ -1955,7 +1955,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
 
             this.sonaeSonaeToolStripMenuItem.Name = "sonaeSonaeToolStripMenuItem";
             this.sonaeSonaeToolStripMenuItem.Size = new System.Drawing.Size(318, 22);
-            this.sonaeSonaeToolStripMenuItem.Text = "Sonae@Sonae";
+            this.sonaeSonaeToolStripMenuItem.Text = "Sonae@Zalreno";
 
             this.modelo46Modelo46ToolStripMenuItem.Name = "modelo46Modelo46ToolStripMenuItem";
             this.modelo46Modelo46ToolStripMenuItem.Size = new System.Drawing.Size(318, 22);

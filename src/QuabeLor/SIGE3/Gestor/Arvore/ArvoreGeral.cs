@@ -70,6 +70,9 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
             ImageList = new ImageList();
             ImageList.Images.Add(new Bitmap(16, 16));
             NodeMouseClick += (s, e) => Abrir(e.Node);
+            // The handle belongs to the thread that builds the window, so a load from another
+            // thread goes through Invoke.
+            CreateHandle();
         }
 
         #endregion

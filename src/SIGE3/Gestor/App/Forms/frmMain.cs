@@ -236,7 +236,7 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
         void timerCheckForNewUpdates_Tick(object sender, EventArgs e) {
             // The flag is set before the query and before the modal prompt. The timer keeps
             // ticking while the prompt is open, so this stops a second prompt from stacking up.
-            // Only the first tick ever queries, whether or not an update is found.
+            // It is cleared once the check is over, so the next tick queries again.
             if (notified) return;
             notified = true;
             
@@ -248,6 +248,7 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
                     QuabeLor.SIGE3.Gestor.Turmas.lvUpdatesDisponiveis.ShowAll();
                 }
             }
+            notified = false;
         }
 
         void InitComunicados() {
@@ -336,6 +337,14 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
             MenuPrincipal mp = MenuPrincipal.getMenuPrincipal(this);
 
             mp.toolbox1.ShowItemToolTips = true;
+
+            // Top 10: the most used menu entries, each replaying its click.
+            ToolStripDropDownButton top10 = new ToolStripDropDownButton("Top 10") { Name = "top10" };
+            mp.toolbox1.Items.Add(top10);
+            MenuPrincipal.OnMenuTop10Refresh += l => {
+                top10.DropDownItems.Clear();
+                foreach (ToolStripMenuItemCount i in l) top10.DropDownItems.Add(i.MenuItem.Text.Split('@')[0], null, (s, e) => i.DItemClick()).ToolTipText = i.ToolTipText;
+            };
 
             u = mp.menu1;
             Controls.Add(u);

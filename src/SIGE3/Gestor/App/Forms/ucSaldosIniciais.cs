@@ -165,14 +165,11 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms
       ccl.SelectByPlano(plano);
 
 
-      // Stops after the first opening-balance entry it deletes. Any further ones for the account
-      // remain.
       for(int i = 0; i < ccl.Count; i++)
       { 
         if(ccl[i].IsSaldoInicial)
         {
           ccl[i].Delete();
-          return;
         }
       }
       

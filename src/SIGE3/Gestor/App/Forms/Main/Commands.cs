@@ -101,6 +101,7 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms.Main
             // A lambda wraps the call so it fits the Sub signature AddVoidCommand expects.
             AddVoidCommand("VerDocumentos", () => SIGE3.Gestor.Documentos.PesquisaDocumento.Run());
             AddCommand("ListagemZ", SIGE3.Gestor.Documentos.lvListagemZ.ShowAll);
+            AddVoidCommand("1002", GestorReports.Reports.ReportListagemZ);
             AddCommand("AlterarModosPagamento", SIGE3.Gestor.Documentos.DocumentosPagamento.frmAlterarDocumentoPagamentos.Run);
             AddVoidCommand("EstornarDocumento", () => SIGE3.Gestor.Documentos.EstornarDocumento.Run());
             AddCommand("DocumentoTicket", SIGE3.Gestor.Documentos.Tickets.lvDocumentoTicket.ShowAll);
