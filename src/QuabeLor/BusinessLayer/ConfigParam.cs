@@ -26,9 +26,7 @@ namespace QuabeLor.BusinessLayer.Config
         /// </summary>
         public static ConfigParam GetByChave(string chave)
         {
-            var l = new ConfigParamList(Sige3AppBase.Database);
-            l.Fill("SELECT * FROM configparam WHERE chave = @p0 ORDER BY id", chave);
-            return l.Count == 0 ? null : l[0];
+            return Sige3AppBase.Database.First<ConfigParam>("SELECT * FROM configparam WHERE chave = @p0 ORDER BY id", chave);
         }
 
         public static ConfigParamList GetAll()

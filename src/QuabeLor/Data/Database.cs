@@ -99,6 +99,15 @@ namespace QuabeLor.Data
             return res;
         }
 
+        /// <summary>
+        /// The first T the query returns, or null when it returns none.
+        /// </summary>
+        public T First<T>(string sql, params object[] args) where T : DataObject
+        {
+            var l = Select<T>(sql, args);
+            return l.Count == 0 ? null : l[0];
+        }
+
         #endregion
     }
 

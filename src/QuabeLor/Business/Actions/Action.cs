@@ -18,8 +18,7 @@ namespace QuabeLor.Business.Actions
 
         public static Action GetByName(string name)
         {
-            var l = Sige3AppBase.Database.Select<Action>("SELECT * FROM action WHERE name = @p0 ORDER BY id", name);
-            return l.Count == 0 ? null : l[0];
+            return Sige3AppBase.Database.First<Action>("SELECT * FROM action WHERE name = @p0 ORDER BY id", name);
         }
     }
 
@@ -53,9 +52,7 @@ namespace QuabeLor.Business.Profiles
 
         public static Profile GetByName(string name)
         {
-            var l = new ProfileList(Sige3AppBase.Database);
-            l.Fill("SELECT * FROM profile WHERE name = @p0 ORDER BY id", name);
-            return l.Count == 0 ? null : l[0];
+            return Sige3AppBase.Database.First<Profile>("SELECT * FROM profile WHERE name = @p0 ORDER BY id", name);
         }
     }
 }
@@ -103,9 +100,7 @@ namespace QuabeLor.Business.ProfileActions
         /// </summary>
         public static ProfileAction GetByActionName(string actionName, long refProfile)
         {
-            var l = new ProfileActionList(Sige3AppBase.Database);
-            l.Fill("SELECT * FROM profileaction WHERE actionname = @p0 AND refprofile = @p1 AND deleted = 0 ORDER BY id", actionName, refProfile);
-            return l.Count == 0 ? null : l[0];
+            return Sige3AppBase.Database.First<ProfileAction>("SELECT * FROM profileaction WHERE actionname = @p0 AND refprofile = @p1 AND deleted = 0 ORDER BY id", actionName, refProfile);
         }
 
         public static ProfileActionList GetByProfile(long refProfile)

@@ -40,9 +40,7 @@ namespace QuabeLor.Business.Cartoes
 
         public static Cartao GetByNumero(string numero)
         {
-            var l = new CartaoList(Sige3AppBase.Database);
-            l.Fill("SELECT * FROM cartao WHERE numero = @p0 ORDER BY id", numero);
-            return l.Count == 0 ? null : l[0];
+            return Sige3AppBase.Database.First<Cartao>("SELECT * FROM cartao WHERE numero = @p0 ORDER BY id", numero);
         }
     }
 

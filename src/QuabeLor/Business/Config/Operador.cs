@@ -80,9 +80,7 @@ namespace QuabeLor.Business.Config.Operadores
         /// </summary>
         public static Operador GetByLogin(Database db, string login, string password)
         {
-            var l = new OperadorList(db);
-            l.Fill("SELECT * FROM operador WHERE lower(login) = lower(@p0) AND password = @p1", login ?? "", Operador.Hash(password));
-            return l.Count == 0 ? null : l[0];
+            return db.First<Operador>("SELECT * FROM operador WHERE lower(login) = lower(@p0) AND password = @p1", login ?? "", Operador.Hash(password));
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using QuabeLor.Data;
 using QuabeLor.Sige3.Business;
 
@@ -48,7 +47,7 @@ namespace QuabeLor.Business.Entidades
         /// </summary>
         public static long GetDefaultEntidade()
         {
-            var e = Sige3AppBase.Database.Select<Establecimento>("SELECT * FROM establecimento ORDER BY id LIMIT 1").FirstOrDefault();
+            var e = Sige3AppBase.Database.First<Establecimento>("SELECT * FROM establecimento ORDER BY id LIMIT 1");
             return e == null ? 0 : e.ID;
         }
     }

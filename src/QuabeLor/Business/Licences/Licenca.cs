@@ -1,4 +1,3 @@
-using System.Linq;
 using QuabeLor.Data;
 using QuabeLor.Sige3.Business;
 
@@ -26,7 +25,7 @@ namespace QuabeLor.Business.Licences
         {
             get
             {
-                return TableCache.Get("licenca", () => Sige3AppBase.Database.Select<Licenca>("SELECT * FROM licenca ORDER BY id LIMIT 1").FirstOrDefault())
+                return TableCache.Get("licenca", () => Sige3AppBase.Database.First<Licenca>("SELECT * FROM licenca ORDER BY id LIMIT 1"))
                     ?? new Licenca(Sige3AppBase.Database) { NomeLicenciado = "", Sistema = "" };
             }
         }

@@ -62,7 +62,7 @@ namespace QuabeLor.Business.Mensagens2
             get
             {
                 if (_origem == null)
-                    _origem = Database.Select<MensagemOrigem>("SELECT * FROM mensagemorigem WHERE id = @p0", refMensagemOrigem).Find(p => true);
+                    _origem = Database.First<MensagemOrigem>("SELECT * FROM mensagemorigem WHERE id = @p0", refMensagemOrigem);
                 return _origem;
             }
         }

@@ -37,9 +37,7 @@ namespace QuabeLor.Business.NotasFaltas
         /// </summary>
         public static AnoLectivo GetActual(Database db)
         {
-            var l = new AnoLectivoList(db);
-            l.Fill("SELECT * FROM anolectivo ORDER BY (datainicio <= @p0 AND datafim >= @p0) DESC, datainicio DESC LIMIT 1", DateTime.Now.Date);
-            return l.Count == 0 ? null : l[0];
+            return db.First<AnoLectivo>("SELECT * FROM anolectivo ORDER BY (datainicio <= @p0 AND datafim >= @p0) DESC, datainicio DESC LIMIT 1", DateTime.Now.Date);
         }
     }
 }

@@ -40,11 +40,6 @@ namespace QuabeLor.Business.Produtos
             Fill("SELECT * FROM produto WHERE tipo = @p0 ORDER BY id", tipo);
         }
 
-        public void SelectByGrupo(long refGrupo)
-        {
-            Fill("SELECT * FROM produto WHERE refgrupo = @p0 ORDER BY nome", refGrupo);
-        }
-
         /// <summary>
         /// Products whose stock is below their minimum.
         /// </summary>

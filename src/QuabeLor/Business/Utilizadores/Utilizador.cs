@@ -46,19 +46,7 @@ namespace QuabeLor.Business.Utilizadores
 
         public static Utilizador GetByID(Database db, long id)
         {
-            var l = new UtilizadorList(db);
-            l.Fill("SELECT * FROM utilizador WHERE id = @p0", id);
-            return l.Count == 0 ? null : l[0];
-        }
-
-        public void SelectByGrupo(long refGrupo)
-        {
-            Fill("SELECT * FROM utilizador WHERE refgrupo = @p0 ORDER BY nome", refGrupo);
-        }
-
-        public void SelectByTurma(long refTurma)
-        {
-            Fill("SELECT * FROM utilizador WHERE refturma = @p0 ORDER BY nome", refTurma);
+            return db.First<Utilizador>("SELECT * FROM utilizador WHERE id = @p0", id);
         }
 
         /// <summary>

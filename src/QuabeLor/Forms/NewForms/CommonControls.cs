@@ -35,15 +35,11 @@ namespace QuabeLor.Forms.NewForms.CommonControls
     {
         /// <summary>True when the command also shows as a menu item.</summary>
         bool ItemCommand { get; set; }
-
-        ToolStripItem Item { get; }
     }
 
     class ToolBarCommand : ICommand
     {
         public bool ItemCommand { get; set; }
-
-        public ToolStripItem Item { get; set; }
     }
 
     /// <summary>
@@ -68,7 +64,7 @@ namespace QuabeLor.Forms.NewForms.CommonControls
             };
             b.Click += (s, e) => run();
             Items.Add(b);
-            return new ToolBarCommand { Item = b, ItemCommand = true };
+            return new ToolBarCommand { ItemCommand = true };
         }
 
         public ICommand AddDialogCommand<T>(string texto, object imagem, System.Func<T, DialogResult> metodo, string key, string tooltip)

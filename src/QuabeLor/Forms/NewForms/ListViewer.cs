@@ -54,8 +54,6 @@ namespace QuabeLor.Forms.NewForms
             _valores.Add(valor);
         }
 
-        public int Count { get { return grid.Rows.Count; } }
-
         public void Carregar(IEnumerable itens)
         {
             grid.Rows.Clear();

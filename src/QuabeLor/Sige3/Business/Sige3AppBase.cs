@@ -36,7 +36,6 @@ namespace QuabeLor.Sige3.Business
         /// </summary>
         public void CarregarSeguranca()
         {
-            var db = Sige3AppBase.Database;
             _permitidas = new HashSet<string>();
             _indisponiveis = new HashSet<string>(QuabeLor.Business.Actions.ActionList.GetIndisponiveis().Select(a => a.Name));
             if (_operator != null)
