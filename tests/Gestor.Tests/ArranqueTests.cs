@@ -42,6 +42,9 @@ namespace Gestor.Tests
         [Fact]
         public void Seguranca_por_perfil_e_accoes_indisponiveis()
         {
+            // the SIGA settings test may have made it available: rights are read at login
+            Db.Execute("UPDATE action SET disponivel = false WHERE name = 'SIGAImportSaldos'");
+            Login("admin");
             Assert.True(Sige3AppBase.Instance.CheckSecurity("Bancos").Ok);
             // an action not available is disabled whoever asks
             Assert.True(Sige3AppBase.Instance.CheckSecurity("SIGAImportSaldos").IsDisabled);
