@@ -67,6 +67,17 @@ namespace Gestor.Tests
             f.Commands.Run("ActualizaRefMB", null);
             Assert.Equal(QuabeLor.Strings.MioResources.Erro_ao_atualizar_referencias_, Mensagens.Last());
             Assert.Contains("Error", System.IO.File.ReadAllText(QuabeLor.Applications.MioApplicationBase.LogFile));
+
+            // a server that answers: the request reaches its path and the success message shows
+            var servidor = new System.Net.HttpListener();
+            servidor.Prefixes.Add("http://127.0.0.1:8091/");
+            servidor.Start();
+            var pedido = servidor.GetContextAsync().ContinueWith(t => { t.Result.Response.Close(); return t.Result.Request; });
+            SetParam("ServidorMB", "127.0.0.1:8091");
+            f.Commands.Run("ActualizaRefMB", null);
+            servidor.Stop();
+            Assert.Equal("POST /referencias/actualizar", pedido.Result.HttpMethod + " " + pedido.Result.Url.AbsolutePath);
+            Assert.Equal(QuabeLor.Strings.MioResources.AtualizacaoEfetuadaComSucesso, Mensagens.Last());
             SetParam("UsaSistemaMultibanco", "0");
         }
 
@@ -78,6 +89,7 @@ namespace Gestor.Tests
             var f = Main();
             var itens = Todos(MenuPrincipal.getMenuPrincipal(f).menu1.Items).ToList();
             Assert.False(itens.Single(i => i.Text.Contains("@3017")).Available);
+            Assert.False(itens.Single(i => i.Text.Contains("@ProcessamentoMB")).Available);
             var juntar = itens.Single(i => i.Text.Contains("@JuntarContas"));
             Assert.False(juntar.Available);
             Login("admin");

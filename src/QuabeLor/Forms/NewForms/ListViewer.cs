@@ -118,7 +118,7 @@ namespace QuabeLor.Forms.NewForms
                 d.Text = titulo ?? c.Text;
                 d.BackColor = cor;
                 d.ClientSize = new Size(c.Width + 16, c.Height + 56);
-                var painel = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+                var painel = new Panel { Dock = DockStyle.Bottom, Width = d.ClientSize.Width, Height = 40 };
                 var ok = new Button { Text = MioResources.Ok, DialogResult = DialogResult.OK, Size = new Size(80, 28), Name = "btnOk" };
                 var cancel = new Button { Text = MioResources.Cancel, DialogResult = DialogResult.Cancel, Size = new Size(80, 28), Name = "btnCancel" };
                 ok.Location = new Point(d.ClientSize.Width - 180, 6);

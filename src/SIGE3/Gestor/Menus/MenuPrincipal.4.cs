@@ -180,12 +180,12 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                 if (menuItems[i].GetType() == typeof(ToolStripMenuItem))
                 {
                     // This block only hides. No branch here makes these items visible again.
-                    if ((menuItems[i].Text.IndexOf("@59") != -1 || menuItems[i].Text.IndexOf("@3005") != -1 || menuItems[i].Text.IndexOf("@3011") != -1) && !Business.MioApplication.SIGE.Params.Multibanco.UsaSistemaMultibanco)
+                    if ((menuItems[i].Text.IndexOf("@ProcessamentoMB") != -1 || menuItems[i].Text.IndexOf("@3005") != -1 || menuItems[i].Text.IndexOf("@3011") != -1) && !Business.MioApplication.SIGE.Params.Multibanco.UsaSistemaMultibanco)
                     {
                         menuItems[i].Visible = false;
                     }
 
-                    if (menuItems[i].Text.IndexOf("@10001") != -1 || menuItems[i].Text.IndexOf("@ConstrucaoRelatorios") != -1 || menuItems[i].Text.IndexOf("@3004") != -1 || menuItems[i].Text.IndexOf("@4000") != -1 || menuItems[i].Text.IndexOf("@4001") != -1 || menuItems[i].Text.IndexOf("@4002") != -1 || menuItems[i].Text.IndexOf("@4003") != -1 )
+                    if (menuItems[i].Text.IndexOf("@10001") != -1 || menuItems[i].Text.IndexOf("@ConstrucaoRelatorios") != -1 || menuItems[i].Text.IndexOf("@EdicaoRelatorio") != -1 || menuItems[i].Text.IndexOf("@FiltroQuerys") != -1 || menuItems[i].Text.IndexOf("@Filtros") != -1 || menuItems[i].Text.IndexOf("@Query") != -1 || menuItems[i].Text.IndexOf("@SubQuerys") != -1 )
                     {
                         if (!Business.MioApplication.Operador.IsQuabeLor)
                         {
@@ -213,13 +213,13 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                         menuItems[i].Visible = false;
                     }
 
-                    if ((menuItems[i].Text.IndexOf("@3014") != -1 || menuItems[i].Text.IndexOf("@3015") != -1) || (menuItems[i].Text.IndexOf("@3016") != -1))
+                    if ((menuItems[i] == mp.gestãoDePontos3014ToolStripMenuItem || menuItems[i].Text.IndexOf("@PontosUtilizadores") != -1) || (menuItems[i].Text.IndexOf("@GestaoPontosProdutos") != -1))
                     {
                         menuItems[i].Visible = Business.MioApplication.SIGE.Sistema.Params.UsaSistemaPontos;
                     }
 
 
-                    if (menuItems[i].Text.IndexOf("@3057") != -1)
+                    if (menuItems[i].Text.IndexOf("@Ocorrencias") != -1)
                     {
                         menuItems[i].Visible = Business.MioApplication.SIGE.Sistema.Params.UsaOcorrencias;
                     }
@@ -229,7 +229,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                         menuItems[i].Visible = Business.MioApplication.SIGE.Gestor.Params.UsaPreInscricao;
                     }
 
-                    if (menuItems[i].Text.IndexOf("@95")!= -1)
+                    if (menuItems[i].Text.IndexOf("@Estabelecimento")!= -1)
                     {
                         menuItems[i].Visible = Business.MioApplication.Params.ModoFuncionamentoSistema != Business.ModoFuncionamentoSistemas.FuncionarComoCliente;
                     }
