@@ -114,11 +114,17 @@ namespace QuabeLor.Forms
     }
 
     /// <summary>
-    /// Base of the program's windows: a form with a command table.
+    /// Base of the program's windows: a form with a command table; its keys reach the form
+    /// first, for the form's own shortcuts.
     /// </summary>
     public class FormMioBase : Form
     {
         readonly FormCommands _commands = new FormCommands();
+
+        public FormMioBase()
+        {
+            KeyPreview = true;
+        }
 
         public FormCommands Commands { get { return _commands; } }
     }

@@ -5,7 +5,7 @@ namespace QuabeLor.Resources
 {
     /// <summary>
     /// Icons and pictures of the programs. The art is not part of this build: each name gives a
-    /// blank placeholder of the usual size.
+    /// blank placeholder of the usual size (a framed grey square, so its button can be seen).
     /// </summary>
     public static class Resources
     {
@@ -15,7 +15,7 @@ namespace QuabeLor.Resources
         {
             Icon i;
             if (!_icons.TryGetValue(nome, out i))
-                _icons[nome] = i = Icon.FromHandle(new Bitmap(32, 32).GetHicon());
+                _icons[nome] = i = Icon.FromHandle(Properties.Resources.Placeholder(32).GetHicon());
             return i;
         }
     }
@@ -42,7 +42,16 @@ namespace QuabeLor.Resources.Properties
 {
     public static class Resources
     {
-        static Bitmap Placeholder() { return new Bitmap(20, 20); }
+        internal static Bitmap Placeholder(int lado = 20)
+        {
+            var b = new Bitmap(lado, lado);
+            using (var g = Graphics.FromImage(b))
+            {
+                g.Clear(Color.Gainsboro);
+                g.DrawRectangle(Pens.Gray, 0, 0, lado - 1, lado - 1);
+            }
+            return b;
+        }
 
         public static Bitmap CartaoRF { get { return Placeholder(); } }
         public static Bitmap EntradaProdutos { get { return Placeholder(); } }

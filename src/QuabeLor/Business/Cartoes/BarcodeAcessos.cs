@@ -32,7 +32,7 @@ namespace QuabeLor.Business.Cartoes
         {
             if (m.Msg != WM_CHAR) return false;
             Control c = Control.FromHandle(m.HWnd);
-            if (c is TextBoxBase || c is ComboBox || c is DataGridView || (c != null && c.FindForm() != Application.OpenForms[0])) return false;
+            if (c is TextBoxBase || c is ComboBox || (c != null && c.FindForm() != Application.OpenForms[0])) return false;
             return Tecla((char)m.WParam.ToInt64());
         }
 

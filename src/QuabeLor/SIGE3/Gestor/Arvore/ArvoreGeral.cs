@@ -194,7 +194,9 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
         public TreeNode AddDashboard(CTabControl tabs, Form dashboard)
         {
             var node = new TreeNode("Dashboard") { Tag = new NodeInfo { TabName = "Dashboard", Form = dashboard } };
-            NaThread(() => Nodes.Insert(0, node));
+            // Not waited for: the main window's Shown handler opens this node while the tree thread
+            // is still loading.
+            if (InvokeRequired) BeginInvoke(new Sub(() => Nodes.Insert(0, node))); else Nodes.Insert(0, node);
             return node;
         }
 

@@ -450,9 +450,9 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
 
         void CheckSIGEAdminAccess(KeyEventArgs e) {
             
-            // KeyValue for a letter key is its uppercase code (65 for A), so Shift makes no
-            // difference here.
-            if (e.Alt && e.Control && e.KeyValue == (int)'A') {
+            // KeyCode for a letter key is its uppercase key (Keys.A), so Shift makes no
+            // difference here; under Mono KeyValue also carries the modifiers.
+            if (e.Alt && e.Control && e.KeyCode == Keys.A) {
                 frmLogin.AdminText = Sige3AppBase.Instance.SistemaNome + " - " + MioResources.Administracao;
 
                 // The operator label is only refreshed after a successful admin login.
