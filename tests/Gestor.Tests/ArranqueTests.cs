@@ -1,4 +1,8 @@
+using System;
+using System.Linq;
 using QuabeLor.Applications;
+using QuabeLor.Business.Entidades;
+using QuabeLor.SIGE3.Gestor.Arvore;
 using QuabeLor.Forms.SIGE3;
 using QuabeLor.Sige3.Business;
 using QuabeLor.Types.Enums2;
@@ -17,6 +21,29 @@ namespace Gestor.Tests
             // the administration login takes administrators only
             Assert.NotNull(frmLogin.Valida(AplicacaoTipos.Gestor, "secretaria", "secretaria"));
             Assert.Null(frmLogin.Valida(AplicacaoTipos.Administracao, "secretaria", "secretaria"));
+            // an operator of another application is refused; the administration login takes admins of any
+            Assert.Null(frmLogin.Valida(AplicacaoTipos.Gestor, "bar", "bar"));
+            Assert.NotNull(frmLogin.Valida(AplicacaoTipos.Administracao, "admin", "admin"));
+        }
+
+        [Fact]
+        public void Com_duas_entidades_a_arvore_carrega_para_a_escolhida_no_login()
+        {
+            var p = (Program)MioApplicationBase.Instance;
+            long id = Convert.ToInt64(Db.Scalar("INSERT INTO entidade (nome) VALUES ('Agrupamento Norte') RETURNING id"));
+            try
+            {
+                // what the login, then the start, do
+                p.SetEntidade(EntidadeList.GetAll().Single(e => e.ID == id));
+                Call(p, "StartAfter");
+                Call(p, "AfterStart");
+                Assert.NotEmpty(Field<ArvoreGeral>(p.GetFormMain(), "Tree").Nodes);
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM entidade WHERE id = @p0", id);
+                Db.EntidadeActual = null;
+            }
         }
 
         [Fact]

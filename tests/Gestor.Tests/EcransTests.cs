@@ -42,6 +42,7 @@ namespace Gestor.Tests
             {
                 Field<CheckBox>(f, "chkIntegracaoActiva").Checked = true;
                 Field<CheckBox>(f, "cbCarregamentoSocial").Checked = true;
+                Field<TextBox>(f, "tbSIGAClientKey").Text = "chave-teste-123";
                 Ok(f);
             }
             Assert.Equal(1, Count("SELECT count(*) FROM configparam WHERE chave = 'IntegracaoSIGAActiva' AND valor = '1'"));
@@ -52,6 +53,9 @@ namespace Gestor.Tests
 
             using (var f = new frmDescentralizacao())
             {
+                // reopened, it shows what was stored
+                Assert.True(Field<CheckBox>(f, "chkIntegracaoActiva").Checked);
+                Assert.Equal("chave-teste-123", Field<TextBox>(f, "tbSIGAClientKey").Text);
                 Field<CheckBox>(f, "chkIntegracaoActiva").Checked = false;
                 Ok(f);
             }

@@ -37,6 +37,14 @@ namespace Gestor.Tests
             f.Commands.RunTester();
             Assert.False(item.Enabled);
             Assert.True(solto.Enabled);
+
+            // a toolbar button follows the operator at the next RunTester
+            Call(f, "frmMain_Load", null, EventArgs.Empty);
+            var botao = MenuPrincipal.getMenuPrincipal(f).toolbox1.Items.OfType<ToolStripButton>().Last(b => b.Name == "TerceirosFornecedores");
+            Assert.False(botao.Enabled);
+            Login("admin");
+            f.Commands.RunTester();
+            Assert.True(botao.Enabled);
         }
 
         [Fact]

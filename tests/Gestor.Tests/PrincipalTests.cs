@@ -6,6 +6,7 @@ using Quabelor.SIGE3.Gestor.App.Alertas;
 using QuabeLor.Business.Cartoes;
 using QuabeLor.Business.SIGE;
 using QuabeLor.SIGE3.Gestor.App.Forms;
+using QuabeLor.SIGE3.Gestor.Arvore;
 using QuabeLor.Strings;
 using Xunit;
 
@@ -62,6 +63,18 @@ namespace Gestor.Tests
             }
             f.lercartao(ConnectCardResponse.FromNumero("999999", MioCardType.Barcode));
             Assert.Equal(2, Mensagens.Count);
+        }
+
+        [Fact]
+        public void Arvore_mostra_os_nomes_nas_listas()
+        {
+            var f = new frmMain();
+            Call(f, "LoadTree");
+            var tree = Field<ArvoreGeral>(f, "Tree");
+            var fornecedores = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == Classes.Strings.Strings_Gestor.str_fornecedores[0]);
+            var lista = tree.GetNodeInfo(fornecedores).Criar();
+            Assert.Equal(new[] { "Distribuidora Alimentar, Lda.", "Papelaria Central" },
+                Field<DataGridView>(lista, "grid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
         }
 
         [Fact]

@@ -18,7 +18,6 @@ namespace QuabeLor.Applications
         Form GetFormMain();
         void DuringSplash();
         bool ShowError(string Message, bool Continue);
-        string SecurityName { get; }
     }
 
     /// <summary>
@@ -107,6 +106,7 @@ namespace QuabeLor.Applications
             app.AfterUpdate(app.Name);
             app.StartAfter();
             if (Closing) return;
+            app.AfterStart();
 
             Form main = forms.GetFormMain();
             if (main != null && !main.IsDisposed) Application.Run(main);
@@ -140,6 +140,13 @@ namespace QuabeLor.Applications
         }
 
         protected virtual void StartAfter()
+        {
+        }
+
+        /// <summary>
+        /// Runs once StartAfter has created the main window.
+        /// </summary>
+        protected virtual void AfterStart()
         {
         }
 

@@ -15,6 +15,25 @@ namespace QuabeLor.BusinessLayer.Config
         public string Chave { get; set; }
 
         public string Valor { get; set; }
+
+        /// <summary>
+        /// A value stored is what MioApplication.Params reads next.
+        /// </summary>
+        public override int Insert()
+        {
+            return Lido(base.Insert());
+        }
+
+        public override int Update()
+        {
+            return Lido(base.Update());
+        }
+
+        static int Lido(int r)
+        {
+            if (r > 0) QuabeLor.Business.MioApplication.Params.Carregar();
+            return r;
+        }
     }
 
     public class ConfigParamList : DataList<ConfigParam>

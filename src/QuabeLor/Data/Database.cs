@@ -30,8 +30,6 @@ namespace QuabeLor.Data
 
         #region Properties
 
-        public string ConnectionString { get { return _connectionString; } }
-
         public PropertiesProvider PropertiesProvider
         {
             get { return _properties ?? (_properties = new PropertiesProvider(this)); }

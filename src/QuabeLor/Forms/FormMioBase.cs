@@ -25,6 +25,7 @@ namespace QuabeLor.Forms
         readonly Dictionary<string, CommandHandler> _handlers = new Dictionary<string, CommandHandler>();
         readonly Dictionary<string, System.Func<bool>> _testers = new Dictionary<string, System.Func<bool>>();
         readonly List<object> _controlos = new List<object>();
+        readonly Dictionary<ToolStripItem, System.Func<bool>> _itens = new Dictionary<ToolStripItem, System.Func<bool>>();
 
         public void Set(string key, CommandHandler handler)
         {
@@ -40,6 +41,14 @@ namespace QuabeLor.Forms
         public void AddTester(string key, System.Func<bool> tester)
         {
             _testers[key] = tester;
+        }
+
+        /// <summary>
+        /// An item outside the command table that RunTester enables by its tester.
+        /// </summary>
+        public void AddItem(ToolStripItem item, System.Func<bool> tester)
+        {
+            _itens[item] = tester;
         }
 
         public bool Exists(string key)
@@ -98,7 +107,7 @@ namespace QuabeLor.Forms
         }
 
         /// <summary>
-        /// Enables each attached item of a registered key by its tester.
+        /// Enables each attached item of a registered key, and each added item, by its tester.
         /// </summary>
         public void RunTester()
         {
@@ -110,6 +119,7 @@ namespace QuabeLor.Forms
                 if (o is ToolStripItem) ((ToolStripItem)o).Enabled = ok;
                 else ((Control)o).Enabled = ok;
             }
+            foreach (var i in _itens) i.Key.Enabled = i.Value();
         }
     }
 

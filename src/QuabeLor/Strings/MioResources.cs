@@ -96,7 +96,6 @@ namespace QuabeLor.Strings
         public static string DocumentoFornecedor = "Documento de fornecedor";
         public static string DocumentoTicket = "Documento ticket";
         public static string Documentos = "Documentos";
-        public static string Documentos_listados = "Documentos listados";
         public static string EliminarCartoesComValidadeExpirada = "Eliminar cartões com validade expirada";
         public static string Email = "Email";
         public static string EmailEnvioAlerta = "Email de envio de alertas";
@@ -104,7 +103,6 @@ namespace QuabeLor.Strings
         public static string Encomendas = "Encomendas";
         public static string Encomendas_de_produtos = "Encomendas de produtos";
         public static string Entidade = "Entidade";
-        public static string Entidade_escolha = "Escolha a entidade";
         public static string Entidades = "Entidades";
         public static string EntradaDeProdutos = "Entrada de produtos";
         public static string EntradaSemCartao = "Entrada sem cartão";
@@ -147,7 +145,6 @@ namespace QuabeLor.Strings
         public static string GestaoPontos = "Gestão de pontos";
         public static string Gestor = "Gestor";
         public static string Grupo = "Grupo";
-        public static string Grupo_sem_nome = "Sem grupo";
         public static string Grupos = "Grupos";
         public static string GruposFiltros = "Grupos de filtros";
         public static string GruposZona = "Grupos de zona";
@@ -257,7 +254,6 @@ namespace QuabeLor.Strings
         public static string Produtos = "Produtos";
         public static string Programas = "Programas";
         public static string Publicacao = "Publicação";
-        public static string Quantidade = "Quantidade";
         public static string Query = "Query";
         public static string QueryParaFiltros = "Query para filtros";
         public static string QuiosqueVendaDireta = "Quiosque de venda direta";

@@ -67,15 +67,11 @@ namespace QuabeLor.Business.ProfileActions
         public ProfileAction(Database db) : base(db) { }
 
         /// <summary>
-        /// A right for that action; with carregar, the profile-less fields are read from the first
-        /// existing row of that action.
+        /// A right for that action.
         /// </summary>
         public ProfileAction(Database db, string actionName, bool carregar) : base(db)
         {
             ActionName = actionName;
-            if (!carregar) return;
-            var l = db.Select<ProfileAction>("SELECT * FROM profileaction WHERE actionname = @p0 ORDER BY id LIMIT 1", actionName);
-            if (l.Count > 0) { CanRun = l[0].CanRun; PC = l[0].PC; }
         }
 
         public override string Tabela { get { return "profileaction"; } }

@@ -48,11 +48,8 @@ namespace QuabeLor.Regional
     {
         public RegionalSettings(string sigla)
         {
-            Sigla = sigla;
             Culture = new System.Globalization.CultureInfo(sigla);
         }
-
-        public string Sigla { get; private set; }
 
         public System.Globalization.CultureInfo Culture { get; private set; }
 

@@ -55,15 +55,19 @@ namespace QuabeLor.Forms.NewForms.CommonControls
 
         ICommand Add(string texto, object imagem, string key, string tooltip, System.Action run)
         {
+            System.Func<bool> pode = () => QuabeLor.Sige3.Business.Sige3AppBase.Instance.CheckSecurity(key).Ok;
             var b = new ToolStripButton(texto)
             {
                 Image = imagem is Icon ? ((Icon)imagem).ToBitmap() : imagem as Image,
                 ToolTipText = tooltip,
                 Name = key,
-                Enabled = QuabeLor.Sige3.Business.Sige3AppBase.Instance.CheckSecurity(key).Ok,
+                Enabled = pode(),
             };
             b.Click += (s, e) => run();
             Items.Add(b);
+            // the form's RunTester checks the button again when the operator changes
+            var f = FindForm() as FormMioBase;
+            if (f != null) f.Commands.AddItem(b, pode);
             return new ToolBarCommand { ItemCommand = true };
         }
 

@@ -113,6 +113,7 @@ namespace QuabeLor.Forms.NewForms
         /// </summary>
         public static DialogResult ShowControl(Control c, Color cor, string titulo = null)
         {
+            var tamanho = c.Size;
             using (var d = new Dialog())
             {
                 d.Text = titulo ?? c.Text;
@@ -133,6 +134,8 @@ namespace QuabeLor.Forms.NewForms
                 d.CancelButton = cancel;
                 DialogResult r = d.ShowDialog();
                 d.Controls.Remove(c);
+                // the control keeps its own size for the next dialog
+                c.Size = tamanho;
                 return r;
             }
         }

@@ -78,14 +78,15 @@ namespace QuabeLor.Forms.SIGE3
         #region Methods
 
         /// <summary>
-        /// The operator of that login and password; for the administration login only an admin.
-        /// Null when refused.
+        /// The operator of that login and password: of that application, or for the administration
+        /// login an admin of any. Null when refused.
         /// </summary>
         public static Operador Valida(AplicacaoTipos aplicacao, string login, string password)
         {
             var op = OperadorList.GetByLogin(Sige3AppBase.Database, login, password);
             if (op == null) return null;
             if (aplicacao == AplicacaoTipos.Administracao && !op.IsAdmin && !op.IsQuabeLor) return null;
+            if (aplicacao != AplicacaoTipos.Administracao && op.Aplicacao != aplicacao) return null;
             return op;
         }
 

@@ -110,6 +110,17 @@ namespace QuabeLor.Sige3.Business
         }
 
         /// <summary>
+        /// The main window loads at start only with one entity or a default one; else the entity
+        /// chosen at login is applied again now that the window exists.
+        /// </summary>
+        protected override void AfterStart()
+        {
+            if (Database.EntidadeActual != null && QuabeLor.Business.Entidades.EntidadeList.GetAll().Count > 1
+                && QuabeLor.Business.MioApplication.SIGE.Sistema.Params.EntidadePorDefeito == null)
+                AfterEntidadeAlterada();
+        }
+
+        /// <summary>
         /// Sets the current entity and lets the program refresh what depends on it.
         /// </summary>
         public void SetEntidade(QuabeLor.Business.Entidades.Entidade entidade)

@@ -108,8 +108,7 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
         }
 
         /// <summary>
-        /// Builds the nodes from the database; with limpar the nodes already there (the dashboard)
-        /// go too.
+        /// Builds the nodes from the database after the nodes already there (the dashboard).
         /// </summary>
         public void MakeTree(bool limpar)
         {
@@ -117,7 +116,7 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
             var nodes = new List<TreeNode>();
             var colUtil = new[] { Col(Strings.MioResources.Numero, o => ((Utilizador)o).Numero), Col(Strings.MioResources.Nome, o => ((Utilizador)o).Nome) };
             var colCartao = new[] { Col(Strings.MioResources.Numero, o => ((Cartao)o).Numero), Col(Strings.MioResources.Estado, o => ((Cartao)o).Estado) };
-            var colNome = new[] { Col(Strings.MioResources.Nome, o => o.ToString()) };
+            var colNome = new[] { Col(Strings.MioResources.Nome, o => o.GetType().GetProperty("Nome").GetValue(o)) };
 
             var grupos = db.Select<Grupo>("SELECT * FROM grupo ORDER BY nome");
             var n = No(Strings_Gestor.str_utilizadores[0], Strings_Gestor.str_utilizadores[1], Lista(() => db.Select<Utilizador>("SELECT * FROM utilizador ORDER BY nome"), colUtil));
@@ -174,7 +173,6 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
             NaThread(() =>
             {
                 BeginUpdate();
-                if (limpar) Nodes.Clear();
                 Nodes.AddRange(nodes.ToArray());
                 EndUpdate();
             });

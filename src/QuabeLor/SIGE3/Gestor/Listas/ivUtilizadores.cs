@@ -22,11 +22,8 @@ namespace QuabeLor.SIGE3.Gestor.Utilizadores
             Controls.AddRange(new Control[] { lbNumero, lbNome, lbEstado, lbCC });
         }
 
-        public Utilizador Utilizador { get; private set; }
-
         public void SetParams(Utilizador u, QuabeLor.Hardware.CartaoCidadao cc)
         {
-            Utilizador = u;
             Text = MioResources.Utilizador + ": " + u.Nome;
             lbNumero.Text = MioResources.Numero + ": " + u.Numero;
             lbNome.Text = u.Nome;
