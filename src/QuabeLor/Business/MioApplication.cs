@@ -58,6 +58,14 @@ namespace QuabeLor.Business
                 _valores = d;
             }
 
+            /// <summary>
+            /// A value just stored: read from here on without reading every row again.
+            /// </summary>
+            public static void Guardado(string chave, string valor)
+            {
+                if (_valores != null) _valores[chave] = valor;
+            }
+
             public static string Get(string chave)
             {
                 if (_valores == null) Carregar();

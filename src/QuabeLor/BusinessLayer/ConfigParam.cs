@@ -29,9 +29,9 @@ namespace QuabeLor.BusinessLayer.Config
             return Lido(base.Update());
         }
 
-        static int Lido(int r)
+        int Lido(int r)
         {
-            if (r > 0) QuabeLor.Business.MioApplication.Params.Carregar();
+            if (r > 0) QuabeLor.Business.MioApplication.Params.Guardado(Chave, Valor);
             return r;
         }
     }
