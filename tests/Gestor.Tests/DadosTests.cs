@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using QuabeLor;
 using QuabeLor.Business.Config.RedeSIGE.Postos;
 using QuabeLor.Business.Documentos.ListagensZ;
@@ -40,6 +41,19 @@ namespace Gestor.Tests
             var r2 = ListagemZ.Create(true, p);
             Assert.False(r2.Ok);
             Assert.Equal(QuabeLor.Strings.MioResources.Nada_a_listar, r2.ToString());
+
+            // the report is for the sales point chosen in the list, not the last one
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                var d = Application.OpenForms.OfType<QuabeLor.Forms.NewForms.Dialog>().FirstOrDefault();
+                if (d == null) return;
+                t.Stop();
+                ((DataGridView)d.Controls.Find("grid", true)[0]).Rows[0].Selected = true;
+                d.DialogResult = DialogResult.OK;
+            };
+            t.Start();
+            Assert.Equal("Bar", ((Posto)Call(typeof(QuabeLor.GestorReports.Reports), "GetPosto")).Nome);
         }
     }
 }

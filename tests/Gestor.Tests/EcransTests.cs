@@ -28,6 +28,11 @@ namespace Gestor.Tests
             Assert.Equal(0, Count("SELECT count(*) FROM planocc WHERE refplano = 2 AND issaldoinicial"));
             // entries that are not opening balances stay
             Assert.Equal(1, Count("SELECT count(*) FROM planocc WHERE refplano = 2"));
+
+            // the accounts list: a row for each account
+            var uc = new ucSaldosIniciais();
+            uc.Init(new QuabeLor.Forms.FormMioBase(), null);
+            Assert.Equal(Count("SELECT count(*) FROM plano"), Field<DataGridView>(uc, "grid").Rows.Count);
         }
 
         static void Ok(frmDescentralizacao f)

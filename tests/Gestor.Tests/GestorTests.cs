@@ -119,6 +119,9 @@ namespace Gestor.Tests
         public void Top10_ordena_pelos_cliques()
         {
             var f = Main();
+            // the toolbar fetched first: the shared menu still gets its tags and clicks
+            typeof(MenuPrincipal).GetField("mp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            MenuPrincipal.getToolBarPrincipal(f);
             var mp = MenuPrincipal.getMenuPrincipal(f);
             ToolStripMenuItemList recebida = null;
             MenuPrincipal._OnMenuTop10Refresh h = l => recebida = l;

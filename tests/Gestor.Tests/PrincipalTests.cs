@@ -7,6 +7,7 @@ using QuabeLor.Business.Cartoes;
 using QuabeLor.Business.SIGE;
 using QuabeLor.SIGE3.Gestor.App.Forms;
 using QuabeLor.SIGE3.Gestor.Arvore;
+using QuabeLor.Forms;
 using QuabeLor.Strings;
 using Xunit;
 
@@ -69,7 +70,20 @@ namespace Gestor.Tests
         public void Arvore_mostra_os_nomes_nas_listas()
         {
             var f = new frmMain();
-            Call(f, "LoadTree");
+            // as the start loads it, from its own thread: controls are touched on this one only
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                f.LoadTreeAssync();
+                var fim = DateTime.Now.AddSeconds(30);
+                Func<PanelProgress> progresso = () => Field<SplitContainer>(f, "splitContainer1").Panel1.Controls.OfType<PanelProgress>().SingleOrDefault();
+                while ((progresso() == null || Field<ProgressBar>(progresso(), "_bar").MarqueeAnimationSpeed != 0) && DateTime.Now < fim)
+                    Application.DoEvents();
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
             var tree = Field<ArvoreGeral>(f, "Tree");
             var fornecedores = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == Classes.Strings.Strings_Gestor.str_fornecedores[0]);
             var lista = tree.GetNodeInfo(fornecedores).Criar();

@@ -179,10 +179,10 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                 // so are their children.
                 if (menuItems[i].GetType() == typeof(ToolStripMenuItem))
                 {
-                    // This block only hides. No branch here makes these items visible again.
-                    if ((menuItems[i].Text.IndexOf("@ProcessamentoMB") != -1 || menuItems[i].Text.IndexOf("@3005") != -1 || menuItems[i].Text.IndexOf("@3011") != -1) && !Business.MioApplication.SIGE.Params.Multibanco.UsaSistemaMultibanco)
+                    // Shown again once the parameter is turned on, like the rules below.
+                    if (menuItems[i].Text.IndexOf("@ProcessamentoMB") != -1 || menuItems[i].Text.IndexOf("@3005") != -1 || menuItems[i].Text.IndexOf("@3011") != -1)
                     {
-                        menuItems[i].Visible = false;
+                        menuItems[i].Visible = Business.MioApplication.SIGE.Params.Multibanco.UsaSistemaMultibanco;
                     }
 
                     if (menuItems[i].Text.IndexOf("@10001") != -1 || menuItems[i].Text.IndexOf("@ConstrucaoRelatorios") != -1 || menuItems[i].Text.IndexOf("@EdicaoRelatorio") != -1 || menuItems[i].Text.IndexOf("@FiltroQuerys") != -1 || menuItems[i].Text.IndexOf("@Filtros") != -1 || menuItems[i].Text.IndexOf("@Query") != -1 || menuItems[i].Text.IndexOf("@SubQuerys") != -1 )
@@ -286,7 +286,10 @@ namespace QuabeLor.SIGE3.Gestor.Menus
         public static CToolBar getToolBarPrincipal(FormMioBase form)
         {
             if (mp == null)
+            {
                 mp = new MenuPrincipal(form);
+                SaveMenuItemSTag(mp.menu1.Items);
+            }
 
             return mp.toolbox1;
         }
@@ -447,6 +450,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
             // Shown modally: the call blocks until the dialog is closed.
             frmDescentralizacao frm = new frmDescentralizacao();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -89,6 +89,7 @@ namespace Quabelor.SIGE3.Gestor.App.Comunicado {
 					md.Update();
 				}
 			}
+			f.Dispose();
 		}
 
 		#region " Dispose " 

@@ -469,15 +469,21 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
         }
 
         internal void LoadTree() {
-            PanelProgress progress = new PanelProgress();
+            PanelProgress progress = null;
             
-            splitContainer1.Panel1.Controls.Add(progress);
-            progress.Dock = DockStyle.Fill;
-            progress.BringToFront();
-            progress.Start();
+            // From LoadTreeAssync's thread the progress panel and the cleared nodes go to the UI
+            // thread, queued ahead of the nodes that AddDashboard and MakeTree add there.
+            Sub inicio = () => {
+                progress = new PanelProgress();
+                splitContainer1.Panel1.Controls.Add(progress);
+                progress.Dock = DockStyle.Fill;
+                progress.BringToFront();
+                progress.Start();
 
-            // The dashboard node is added before MakeTree builds the rest of the tree.
-            Tree.Nodes.Clear();
+                // The dashboard node is added before MakeTree builds the rest of the tree.
+                Tree.Nodes.Clear();
+            };
+            if (Tree.InvokeRequired) Tree.BeginInvoke(inicio); else inicio();
             
             AddDashboard();
             Tree.MakeTree(false); //Remove o dashborad para não ser alterado

@@ -74,6 +74,9 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms
 
       GridFormat();
 
+      foreach (Plano plano in lista)
+        AddRow(plano);
+
       SetCursorWait(false);
     }
 
