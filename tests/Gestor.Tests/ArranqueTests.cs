@@ -63,6 +63,8 @@ namespace Gestor.Tests
                 Db.Execute("UPDATE tipodocumentoserie SET comerro = false");
                 typeof(MioApplicationBase).GetProperty("Closing").SetValue(null, false);
                 MioApplicationBase.ForceClosing = false;
+                // Stop's Application.Exit leaves a quit message that would end the next dialog at once
+                System.Windows.Forms.Application.DoEvents();
             }
         }
 

@@ -60,6 +60,8 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
 
         public event Sub<TreeNode> ShowSelected;
 
+        TreeNode _dashboard;
+
         #endregion
 
         #region Constructors
@@ -108,7 +110,7 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
         }
 
         /// <summary>
-        /// Builds the nodes from the database after the nodes already there (the dashboard).
+        /// Builds the nodes from the database after the dashboard that AddDashboard made.
         /// </summary>
         public void MakeTree(bool limpar)
         {
@@ -170,9 +172,12 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
                 return lv;
             }));
 
+            var dashboard = _dashboard;
+            _dashboard = null;
             NaThread(() =>
             {
                 BeginUpdate();
+                if (dashboard != null) Nodes.Insert(0, dashboard);
                 Nodes.AddRange(nodes.ToArray());
                 EndUpdate();
             });
@@ -191,11 +196,10 @@ namespace QuabeLor.SIGE3.Gestor.Arvore
 
         public TreeNode AddDashboard(CTabControl tabs, Form dashboard)
         {
-            var node = new TreeNode("Dashboard") { Tag = new NodeInfo { TabName = "Dashboard", Form = dashboard } };
-            // Not waited for: the main window's Shown handler opens this node while the tree thread
-            // is still loading.
-            if (InvokeRequired) BeginInvoke(new Sub(() => Nodes.Insert(0, node))); else Nodes.Insert(0, node);
-            return node;
+            // Returned at once, so the main window's Shown handler opens this node while the tree
+            // thread is still loading; MakeTree puts it first in the tree.
+            _dashboard = new TreeNode("Dashboard") { Tag = new NodeInfo { TabName = "Dashboard", Form = dashboard } };
+            return _dashboard;
         }
 
         public NodeInfo GetNodeInfo(TreeNode node)

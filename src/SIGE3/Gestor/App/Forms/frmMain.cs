@@ -472,7 +472,7 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
             PanelProgress progress = null;
             
             // From LoadTreeAssync's thread the progress panel and the cleared nodes go to the UI
-            // thread, queued ahead of the nodes that AddDashboard and MakeTree add there.
+            // thread, and are waited for before MakeTree adds the nodes there.
             Sub inicio = () => {
                 progress = new PanelProgress();
                 splitContainer1.Panel1.Controls.Add(progress);
@@ -483,9 +483,11 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
                 // The dashboard node is added before MakeTree builds the rest of the tree.
                 Tree.Nodes.Clear();
             };
-            if (Tree.InvokeRequired) Tree.BeginInvoke(inicio); else inicio();
+            IAsyncResult iniciado = null;
+            if (Tree.InvokeRequired) iniciado = Tree.BeginInvoke(inicio); else inicio();
             
             AddDashboard();
+            if (iniciado != null) Tree.EndInvoke(iniciado);
             Tree.MakeTree(false); //Remove o dashborad para não ser alterado
             Tree.LoadInfo();
 
