@@ -103,7 +103,6 @@ namespace QuabeLor.SIGE3.Gestor.Menus
         static void MenuPrincipalDropDownItems_Click(object sender, EventArgs e)
         {
             bool useThisItemList = false;
-            int listCount = MenuItemsList.Count > 0 ? MenuItemsList.Count : 0;
             ToolStripMenuItem miSender = (ToolStripMenuItem)sender;
             
             for (int i = 0; i < MenuItemsList.Count; i++)
@@ -121,10 +120,9 @@ namespace QuabeLor.SIGE3.Gestor.Menus
 
             if (!useThisItemList)
             {
-                // Inserting at the current count appends, so an item not yet ranked always starts
-                // at the end. PerformClick is stored so the shortcut list can replay the original
-                // click.
-                MenuItemsList.Insert(listCount, new ToolStripMenuItemCount(miSender, new ToolStripMenuItemCount.DMenuItemClick(miSender.PerformClick)) { ToolTipText = GetShortcutToolTip(miSender) });
+                // An item not yet ranked always starts at the end. PerformClick is stored so the
+                // shortcut list can replay the original click.
+                MenuItemsList.Add(new ToolStripMenuItemCount(miSender, miSender.PerformClick) { ToolTipText = GetShortcutToolTip(miSender) });
                 // Se a lista tiver mais de 10 já esta ordenanda e não vai alterar.
                 if (MenuItemsList.Count <= 10)
                     RaiseMenuTop10Refresh();
@@ -166,12 +164,12 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                 mp = new MenuPrincipal(form);
                 SaveMenuItemSTag(mp.menu1.Items);
             }
-            VerificaNovaVercaoRelatorio(mp.menu1.Items);
+            VerificaVisibilidade(mp.menu1.Items);
 
             return mp;
         }
 
-        private static void VerificaNovaVercaoRelatorio(ToolStripItemCollection menuItems)
+        private static void VerificaVisibilidade(ToolStripItemCollection menuItems)
         {
             for (int i = 0; i < (menuItems.Count); i++)
             {
@@ -247,7 +245,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
                     // recursion runs before the meal checks below, so those checks are applied to
                     // this item after its children.
                     if (((ToolStripMenuItem)menuItems[i]).DropDownItems.Count > 0)
-                        VerificaNovaVercaoRelatorio(((ToolStripMenuItem)menuItems[i]).DropDownItems);
+                        VerificaVisibilidade(((ToolStripMenuItem)menuItems[i]).DropDownItems);
 
                     if (menuItems[i].Text.IndexOf("@RefeicoesVendaSerie") != -1)
                         menuItems[i].Visible = Business.MioApplication.SIGE.POS.Params.TipoDeRefeicoes != Business.Menus.TipoRefeicoes.Aleatorio; 
