@@ -92,8 +92,7 @@ namespace Gestor
 
 	public Form GetFormSplash()
 	{
-	    QuabeLor.Forms.SIGE3.frmSplash _frmSplash = new QuabeLor.Forms.SIGE3.frmSplash(AplicacaoTipos.Gestor, true);
-	    return _frmSplash;
+	    return new QuabeLor.Forms.SIGE3.frmSplash(AplicacaoTipos.Gestor, true);
 	}
 
 	public Form GetFormMain()
@@ -125,11 +124,8 @@ namespace Gestor
 
 	protected override void StartAfter()
 	{
-	    object o = Sige3AppBase.Database.PropertiesProvider.GetSerriesComErro();
-
-	    // The query may return null or DBNull, so both are checked before the cast; any count
-	    // above zero stops startup before the main window exists.
-	    if (o != null && o != DBNull.Value && (int)o > 0)
+	    // Any series with an error stops startup before the main window exists.
+	    if (Sige3AppBase.Database.PropertiesProvider.GetSerriesComErro() > 0)
 	    {
         QuabeLor.Forms.MsgBox.Go(QuabeLor.Forms.MsgTipo.FALHA, MioResources.ErroSistemaSerieDocumentoInconsistente, QuabeLor.Forms.MsgBots.Ok, true);
 		MioApplicationBase.Stop();

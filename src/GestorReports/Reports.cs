@@ -30,13 +30,10 @@ namespace QuabeLor.GestorReports
             }
 
 
-            ListagemZ listagemZ = result.ListagemZ;
-
-
             PrintDialog pd = new PrintDialog();
             if (pd.ShowDialog() == DialogResult.OK)
             {
-                ListagemZTicket.Print(listagemZ);
+                ListagemZTicket.Print(result.ListagemZ);
             }
         }
 
@@ -50,8 +47,7 @@ namespace QuabeLor.GestorReports
                     return null;
 
                 // Returns the sales point chosen in the dialog, null when no row was chosen.
-                Posto posto = lvPostos.Escolhido == null ? null : postos.Find(p => p.ID == lvPostos.Escolhido.ID);
-                return posto;
+                return lvPostos.Escolhido == null ? null : postos.Find(p => p.ID == lvPostos.Escolhido.ID);
             }
             return null;
         }

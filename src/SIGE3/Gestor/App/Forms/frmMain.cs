@@ -291,8 +291,8 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms {
             Commands.RunTester();
       
 
-            MioMenuStrip m = MenuPrincipal.getMenuPrincipal(this).menu1;
-            Main.Commands com = new Main.Commands(this);
+            MenuPrincipal.getMenuPrincipal(this);
+            new Main.Commands(this);
 
             InitMenu();
         }
