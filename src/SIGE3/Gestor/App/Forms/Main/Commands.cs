@@ -87,7 +87,6 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms.Main
             AddCommand("CentroCustoClassTurma", SIGE3.Gestor.CentroCustos.lvCentroCustoUtilizador.ShowByTurma);
             AddCommand("CentrosCusto", SIGE3.Gestor.CentroCustos.lvCentroCusto.ShowAll);
             AddCommand("FechoMes", SIGE3.Gestor.FechoDeMes.lvFechosMes.ShowAll);
-            AddCommand("FechoMes", SIGE3.Gestor.FechoDeMes.lvFechosMes.ShowAll);
             AddCommand("CentroCustoClassUtilizadores", SIGE3.Gestor.CentroCustos.lvCentroCustoUtilizador.ShowByUtilizador);
             AddCommand("CentroCustoClassProdutos", SIGE3.Gestor.CentroCustos.Classificacoes.Produtos.lvCentroCustoProdutos.ShowAll);
             AddCommand("CondicoesPagamento", SIGE3.Gestor.Terceiros.lvCondicaoPagamento.ShowAll);
@@ -236,7 +235,7 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms.Main
             AddCommand("IBanEntidade", SIGE3.Gestor.Terceiros.lvIbanEntidade.ShowAll);
             // Both branches register the same three keys, so the menu is unchanged. Only the
             // exporter classes behind SAFT, SAFTA and SAFTED differ with Regiao.
-            if (Business.Licences.Licenca.Regiao == 3)
+            if (Business.Licences.Licenca.Regiao == Certificacao.Classes.Enums.Regiao.AFR)
             {
                 AddVoidCommand("SAFT", SAFTAO.frmExportSAFTMesal.Run);
                 AddVoidCommand("SAFTA", SAFTAO.frmExportSAFTAnual.Run);
