@@ -16,14 +16,15 @@ namespace Gestor.Tests
         {
             long origem = Convert.ToInt64(Db.Scalar("INSERT INTO mensagemorigem (assunto, text, refmensagemtipo) VALUES ('Aviso', 'Texto', 1) RETURNING id"));
             Db.Execute("INSERT INTO mensagemdestino (refmensagemorigem, refdestinatario) VALUES (@p0, 5)", origem);
+            var destinatario = QuabeLor.Business.Utilizadores.UtilizadorList.GetByID(Db, 5);
             var l = new MensagemDestinoList(Db);
-            l.SelectByDestinatario(QuabeLor.Business.Utilizadores.UtilizadorList.GetByID(Db, 5));
+            l.SelectByDestinatario(destinatario);
             var md = l.Single(m => m.refMensagemOrigem == origem);
             Assert.True(MioCompare.Dates(new DateTime(1990, 1, 1), md.DataLeitura) < 1);
             md.DataLeitura = DateTime.Now;
             Assert.Equal(1, md.Update());
-            l.SelectByMensagemOrigem(md.Origem);
-            Assert.False(MioCompare.Dates(new DateTime(1990, 1, 1), l[0].DataLeitura) < 1);
+            l.SelectByDestinatario(destinatario);
+            Assert.False(MioCompare.Dates(new DateTime(1990, 1, 1), l.Single(m => m.refMensagemOrigem == origem).DataLeitura) < 1);
         }
 
         [Fact]

@@ -76,10 +76,5 @@ namespace QuabeLor.Business.Mensagens2
         {
             Fill("SELECT * FROM mensagemdestino WHERE refdestinatario = @p0 ORDER BY id", destinatario == null ? 0 : destinatario.ID);
         }
-
-        public void SelectByMensagemOrigem(MensagemOrigem origem)
-        {
-            Fill("SELECT * FROM mensagemdestino WHERE refmensagemorigem = @p0 ORDER BY id", origem.ID);
-        }
     }
 }

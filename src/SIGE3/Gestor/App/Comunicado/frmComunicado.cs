@@ -64,8 +64,6 @@ namespace Quabelor.SIGE3.Gestor.App.Comunicado {
 				lbAssunto.Text = md.Origem.Assunto;
 				lbEnviadoEm.Text = QuabeLor.MioConv.DateToStr(md.Origem.DataEnvio, true);
 				lbEnviadoPor.Text = md.Origem.Remetente.Nome;
-				MensagemDestinoList lDestinos = new MensagemDestinoList(Sige3AppBase.Database);
-				lDestinos.SelectByMensagemOrigem(md.Origem);
 				tbMensagem.Text = md.Origem.Text;
 			} else {
 				lbAssunto.Text = "";
