@@ -62,7 +62,7 @@ namespace QuabeLor.SIGE3.Gestor.App.Forms
       grid.Columns.Add("3", MioResources.Descricao);
       // ProcessaSaldos reads the description from column 3 and the value from column 4 by index.
       // Column order must match the row array built in AddRow.
-      grid.Columns.Add("3", MioResources.Valor);
+      grid.Columns.Add("4", MioResources.Valor);
     }
 
 
