@@ -59,7 +59,7 @@ namespace QuabeLor.SIGE3.Gestor.Menus
 
         #endregion
 
-        #region Delegates
+        #region Itens do menu
 
 
         /// <summary>
