@@ -28,7 +28,6 @@ using QuabeLor.Business.SIGE;
 using QuabeLor.SIGE3.Gestor.Produtos.EntradaDeProdutos;
 using QuabeLor.SIGE3.Gestor.Produtos;
 using QuabeLor.Forms.SIGE3;
-using QuabeLor.Forms.Menus;
 using System.Windows.Forms.Design;
 using QuabeLor.Business.NotasFaltas;
 using QuabeLor.Types.Enums;
